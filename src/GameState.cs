@@ -1,0 +1,1 @@
+public enum GameState { Menu, Playing, Pause, GameOver }

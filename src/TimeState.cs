@@ -1,0 +1,1 @@
+public enum TimeState { recherche, fight }
